@@ -1,0 +1,51 @@
+namespace unoidl.com.sun.star.registry {
+  /**
+   registers an implementation in the given registry keys.
+   */
+  public sealed class ImplementationRegistration {
+    /// <summary>
+    /// Private constructor keeps this class static-only.
+    /// </summary>
+    private ImplementationRegistration() {}
+    /**
+     Creates a stand-alone instance of the service.
+     */
+    public static XImplementationRegistration create(
+      [global::System.Runtime.InteropServices.In]
+      unoidl.com.sun.star.uno.XComponentContext the_context)
+    {
+      // A null context throws NullReferenceException here.
+      unoidl.com.sun.star.lang.XMultiComponentFactory the_service_manager =
+        the_context.getServiceManager();
+      // A missing service manager is reported as a deployment error.
+      if (the_service_manager == null) {
+        throw new unoidl.com.sun.star.uno.DeploymentException(
+"The service unoidl.com.sun.star.registry.ImplementationRegistration could not be created. The context failed to supply the service manager.",
+ the_context);
+      }
+      XImplementationRegistration the_instance;
+      try {
+        // A wrong object type surfaces as InvalidCastException rather than a deployment error.
+        the_instance =
+          (XImplementationRegistration)(
+            the_service_manager.createInstanceWithContext(
+              "com.sun.star.registry.ImplementationRegistration", the_context));
+      } catch (unoidl.com.sun.star.uno.RuntimeException) {
+        // Runtime exceptions propagate unchanged.
+        throw;
+      } catch (unoidl.com.sun.star.uno.Exception unoidl_exception) {
+        // Checked exceptions are wrapped, keeping only the message.
+        throw new unoidl.com.sun.star.uno.DeploymentException(
+"The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.registry.ImplementationRegistration: " +
+ unoidl_exception.Message, the_context);
+      }
+      // Null from the factory is reported instead of returned.
+      if (the_instance == null) {
+        throw new unoidl.com.sun.star.uno.DeploymentException(
+"The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.registry.ImplementationRegistration.",
+ the_context);
+      }
+      return the_instance;
+    }
+  }
+}
