@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.reflection {
+  /**
+   the reflection of one type.
+   */
+  public interface XIdlClass {
+  }
+}

@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.registry {
+  /**
+   registers component implementations in a registry.
+   */
+  public interface XImplementationRegistration {
+  }
+}

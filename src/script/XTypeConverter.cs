@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.script {
+  /**
+   converts values from one type to another.
+   */
+  public interface XTypeConverter {
+  }
+}

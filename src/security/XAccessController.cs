@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.security {
+  /**
+   checks permissions.
+   */
+  public interface XAccessController {
+  }
+}

@@ -1,0 +1,8 @@
+namespace unoidl.com.sun.star.uno {
+    /// <summary>
+    /// The classes of UNO types.
+    /// </summary>
+    public enum TypeClass
+    {
+    }
+}

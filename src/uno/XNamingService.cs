@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.uno {
+  /**
+   registers and finds UNO objects by name.
+   */
+  public interface XNamingService {
+  }
+}

@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.uri {
+  /**
+   parses URI references.
+   */
+  public interface XUriReferenceFactory {
+  }
+}

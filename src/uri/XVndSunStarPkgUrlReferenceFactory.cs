@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.uri {
+  /**
+   creates package URL references.
+   */
+  public interface XVndSunStarPkgUrlReferenceFactory {
+  }
+}

@@ -1,0 +1,7 @@
+namespace unoidl.com.sun.star.util {
+  /**
+   expands macros in strings.
+   */
+  public interface XMacroExpander {
+  }
+}
