@@ -16,7 +16,7 @@ namespace example {
             serviceManager.insertFactory("com.sun.star.io.Pipe", (arguments, context) => new stubs.Pipe());
             serviceManager.insertFactory("com.sun.star.beans.PropertyBag", (arguments, context) => new stubs.PropertyBag(arguments));
             stubs.ComponentContext theContext = new stubs.ComponentContext(serviceManager);
-            theContext.insertValue("/singletons/unoidl.com.sun.star.beans.theIntrospection",
+            theContext.insertValue("/singletons/com.sun.star.beans.theIntrospection",
                 new Any(typeof(XIntrospection), new stubs.Introspection()));
 
             XPipe pipe = Pipe.create(theContext);

@@ -47,7 +47,7 @@ namespace unoidl.Tests {
             foreach (MethodInfo singleton in singletons) {
                 object held = Library.Implementation(singleton.ReturnType);
                 stubs.ComponentContext context = new stubs.ComponentContext(new stubs.ServiceManager());
-                context.insertValue("/singletons/" + singleton.DeclaringType.FullName, new Any(singleton.ReturnType, held));
+                context.insertValue("/singletons/" + Library.ServiceName(singleton), new Any(singleton.ReturnType, held));
                 Assert.Same(held, Library.Call(singleton, context));
             }
         }

@@ -28,7 +28,8 @@ namespace unoidl.Tests {
         }
 
         /// <summary>
-        /// "com.sun.star.io.Pipe" for unoidl.com.sun.star.io.Pipe.
+        /// "com.sun.star.io.Pipe" for unoidl.com.sun.star.io.Pipe: the name that the runtime registers
+        /// a service or singleton under.
         /// </summary>
         public static string ServiceName(MethodInfo method) {
             return method.DeclaringType.FullName.Substring("unoidl.".Length);

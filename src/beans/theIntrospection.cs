@@ -16,7 +16,7 @@ namespace unoidl.com.sun.star.beans {
       // Singletons are looked up by name in the context, not created through the service manager.
       global::uno.Any ret =
         the_context.getValueByName(
-          "/singletons/unoidl.com.sun.star.beans.theIntrospection");
+          "/singletons/com.sun.star.beans.theIntrospection");
       // An empty Any means the context has no such entry; a present value of the wrong type fails
       // in the cast instead.
       if (!ret.hasValue()) {

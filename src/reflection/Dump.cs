@@ -16,7 +16,7 @@ namespace unoidl.com.sun.star.reflection {
       // Looked up as a context value by singleton name, not created.
       global::uno.Any ret =
         the_context.getValueByName(
-          "/singletons/unoidl.com.sun.star.reflection.Dump");
+          "/singletons/com.sun.star.reflection.Dump");
       // Only an empty Any is reported; a value of another type fails in the cast below.
       if (!ret.hasValue()) {
         throw new unoidl.com.sun.star.uno.DeploymentException(
